@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class CDrag : MonoBehaviour {
+    TextMesh m_textMeshDisplayText;
     // Use this for initialization
     void Start () {
         // Unity only calls OnMouseUp and OnMouseDrag when this object has a Collider.
