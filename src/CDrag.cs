@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CDrag : MonoBehaviour {
+public class CDrag : MonoBehaviour {
     TextMesh m_textMeshDisplayText;
     // Use this for initialization
     void Start () {
